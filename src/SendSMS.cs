@@ -26,7 +26,7 @@ namespace CLM20
                 MailMessage oMailMessage = new MailMessage(mFrom,mTo,mSubject,mMsg);
                 SmtpClient oSmtpClient = new SmtpClient(mMailServer);
                 // Default credentials apply unless UseCredentials swaps in usr and pwd.
-                oSmtpClient.UseDefaultCredentials = true;
+                oSmtpClient.Credentials = CredentialCache.DefaultNetworkCredentials;
 
                 if (UseCredentials == true)
                 { 

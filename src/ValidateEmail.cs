@@ -24,7 +24,7 @@ namespace CLM20
         str = reader.ReadToEnd();
 
         // If the page holds no '@', the match fails and email becomes an empty string.
-        Regex regex = new Regex(@"(?<user>[^@]+)@(?<host>.+)");
+        Regex regex = new Regex(@"(?<user>[\w.+-]+)@(?<host>[\w.-]+\w)");
         Match match = regex.Match(str);
         email = match.ToString();
                 
