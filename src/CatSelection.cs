@@ -201,7 +201,7 @@ namespace CLM20
 
             //HOUSING SWAP
                 case "housing swap":
-                    cat = "apa";
+                    cat = "swp";
                     prefix = "hous";
                     break;
 

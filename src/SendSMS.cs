@@ -25,6 +25,11 @@ namespace CLM20
                 // Body stays plain text, because IsBodyHtml is left false.
                 MailMessage oMailMessage = new MailMessage(mFrom,mTo,mSubject,mMsg);
                 SmtpClient oSmtpClient = new SmtpClient(mMailServer);
+                // A port of 0 keeps the port of mailSettings, else 25.
+                if (port != 0)
+                {
+                    oSmtpClient.Port = port;
+                }
                 // Default credentials apply unless UseCredentials swaps in usr and pwd.
                 oSmtpClient.Credentials = CredentialCache.DefaultNetworkCredentials;
 
@@ -41,6 +46,8 @@ namespace CLM20
                 }
                 
                 oSmtpClient.Send(oMailMessage);
+                oMailMessage.Dispose();
+                oSmtpClient.Dispose();
         }
     }
 }

@@ -45,6 +45,8 @@ namespace CLM20
                 }
                 
                 oSmtpClient.Send(mess);
+                mess.Dispose();
+                oSmtpClient.Dispose();
         }
     }
 }

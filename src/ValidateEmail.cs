@@ -22,6 +22,8 @@ namespace CLM20
         response = (HttpWebResponse)request.GetResponse();
         reader = new StreamReader(response.GetResponseStream());
         str = reader.ReadToEnd();
+        reader.Close();
+        response.Close();
 
         // If the page holds no '@', the match fails and email becomes an empty string.
         Regex regex = new Regex(@"(?<user>[\w.+-]+)@(?<host>[\w.-]+\w)");

@@ -26,6 +26,7 @@ namespace CLM20.Tests
             Assert.Equal(new[] { "eve", "event" }, Fields(Select("events")));
             Assert.Equal(new[] { "lbg", "gigs" }, Fields(Select("labor")));
             Assert.Equal(new[] { "lab", "job" }, Fields(Select("general labor")));
+            Assert.Equal(new[] { "swp", "hous" }, Fields(Select("housing swap")));
             Assert.Equal(new[] { "clo", "sale" }, Fields(Select("clothes+acc")));
             Assert.Equal(new[] { "rts", "serv" }, Fields(Select("real estate serv")));
         }

@@ -42,7 +42,7 @@ namespace CLM20.Tests
 
     public class SendSMSTests
     {
-        // SendSMS sets no port: SmtpClient takes 2526 from mailSettings in this project's App.config.
+        // With port left 0, SmtpClient takes 2526 from mailSettings in this project's App.config.
         const int ConfigPort = 2526;
 
         static SendSMS Prepare(string from)
@@ -69,6 +69,18 @@ namespace CLM20.Tests
                 Assert.Contains("Subject: CL Monitor Found A New Post", text);
                 Assert.Contains("Content-Type: text/plain", text);
                 Assert.Contains("New post: bike", text);
+            }
+        }
+
+        [Fact]
+        public void AGivenPortIsUsedInsteadOfTheConfiguredOne()
+        {
+            using (SmtpReceiver smtp = new SmtpReceiver(0))
+            {
+                SendSMS sms = Prepare("alerts@example.com");
+                sms.port = smtp.Port;
+                sms.Send();
+                Assert.Contains("RCPT TO:<5551234@sms.example>", smtp.Text);
             }
         }
 
