@@ -56,7 +56,7 @@ namespace CLM20
         }
         private void LoadFile(string filename)
         {
-            using (System.IO.StreamReader sr = System.IO.File.OpenText(filename))
+            using (StreamReader sr = File.OpenText(filename))
             {
                 richTextBox1.Text = sr.ReadToEnd();
 
@@ -79,11 +79,11 @@ namespace CLM20
             // discarded.
             try
             {
-                using (StreamReader ws = File.OpenText(mtPath))
+                using (StreamReader sr = File.OpenText(mtPath))
                 {
-                    richTextBox1.Text = ws.ReadToEnd();
+                    richTextBox1.Text = sr.ReadToEnd();
 
-                    ws.Close();
+                    sr.Close();
                 }
             }
             catch { }
